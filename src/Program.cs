@@ -126,7 +126,7 @@ namespace ExportAgent01
         {
             //------------------------------
             // Get the path part of the original filename
-            int last_slash = original_filename.LastIndexOf('\\');
+            int last_slash = original_filename.LastIndexOfAny(new char[] { '\\', '/' });
             string status_file_name = original_filename.Substring(0, last_slash + 1) + "ExportAgent01.status";
             //------------------------------
             // Delete any old status file.
