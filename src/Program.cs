@@ -54,6 +54,19 @@ namespace ExportAgent01
             // Do the upload and get the web service status back.
             string webservice_status = DoUpload(trimmed_name, trimmed_password, upload_text);
             //------------------------------
+            // Delete the upload file only once the service has taken it, so a failed upload can be retried from it.
+            if (webservice_status == "OK")
+            {
+                try
+                {
+                    File.Delete(trimmed_upload_filename);
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine("Error: " + ex.Message);
+                }
+            }
+            //------------------------------
             // Record the webservice status (either "OK", or an error like "Error: No accounts found in file supplied.").
             WriteStatusFile(status_file_name, webservice_status);
             //------------------------------
@@ -101,9 +114,6 @@ namespace ExportAgent01
                 {
                     upload_text = sr.ReadToEnd();    // This is required for the upload JSON
                 }
-                // The upload file is deleted as soon as it has been read, so a failed upload
-                // cannot be retried from the same file.
-                File.Delete(upload_filename);
                 return upload_text;
             }
             catch (Exception ex)
@@ -111,9 +121,7 @@ namespace ExportAgent01
                 //------------------------------
                 // Handle any exception like a communications failure.
                 Console.WriteLine("Error: " + ex.Message);
-                // Only a failure before the read completes turns into an error result. If the read
-                // succeeded but deleting the file threw, the file contents are returned as if
-                // nothing failed and the upload still goes ahead.
+                // Only a failure before the read completes turns into an error result.
                 if (upload_text == "")
                 {
                     upload_text = "Error: " + ex.Message;
