@@ -91,8 +91,7 @@ namespace ExportAgent01
             {
                 //------------------------------
                 // This line executes the webservice call (UploadAccountData), sending the CAS Login Name, CAS password, and JSON string.
-                string response = webservice.UploadAccountData(name, password, upload_text);
-                return response;
+                return webservice.UploadAccountData(name, password, upload_text);
             }
             catch (Exception ex)
             {
